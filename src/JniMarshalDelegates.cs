@@ -63,3 +63,8 @@ internal delegate long _JniMarshal_PP_J (IntPtr jnienv, IntPtr klass);
 internal delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
 internal delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
 internal delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
+internal delegate void _JniMarshal_PPILILJ_V (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1, int p2, IntPtr p3, long p4);
+internal delegate void _JniMarshal_PPLLIJLJLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, long p3, IntPtr p4, long p5, IntPtr p6, IntPtr p7);
+internal delegate void _JniMarshal_PPLLLLIL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, int p4, IntPtr p5);
+internal delegate void _JniMarshal_PPLLLLLIJIL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, int p5, long p6, int p7, IntPtr p8);
+internal delegate void _JniMarshal_PPZJZ_V (IntPtr jnienv, IntPtr klass, bool p0, long p1, bool p2);

@@ -56,7 +56,7 @@ namespace Com.Lorvodor.Mediationsdk.GlobalData
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "DynamicDependencyAttribute preserves the constructor. https://github.com/dotnet/runtime/issues/104621")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL3050:RequiresDynamicCode", Justification = "DynamicDependencyAttribute preserves the constructor. https://github.com/dotnet/runtime/issues/104621")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public LorvoDorMediationGlobalDataWriter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LorvoDorMediationGlobalDataWriter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or the activation path may already have bound a Java peer before this
 			// body runs. Returning here stops a second Java object from being created and keeps

@@ -5,13 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 
 using Android.Runtime;
 
-using IJavaObject = Java.Interop.IJavaObject;
-using IJavaPeerable = Java.Interop.IJavaPeerable;
-using JniConstructorSignatureAttribute = Java.Interop.JniConstructorSignatureAttribute;
-using JniMethodSignatureAttribute = Java.Interop.JniMethodSignatureAttribute;
 using JniPeerMembers = Java.Interop.JniPeerMembers;
-using JniTypeSignatureAttribute = Java.Interop.JniTypeSignatureAttribute;
-using LogCat = Android.Util.Log;
 
 namespace Com.Lorvodor.Mediationsdk.Sdk {
 	/// <summary>

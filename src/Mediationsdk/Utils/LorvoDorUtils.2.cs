@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Lorvodor.Mediationsdk.Utils
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.lorvodor.mediationsdk.utils']/class[@name='LorvoDorUtils']"
-    public partial class LorvoDorUtils : Java.Lang.Object
+    public unsafe partial class LorvoDorUtils : Java.Lang.Object
     {
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace Com.Lorvodor.Sdk.WPAD {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lorvodor.sdk.WPAD']/class[@name='ISNAdViewsManager']/constructor[@name='ISNAdViewsManager' and count(parameter)=0]"
 		[System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1062:Validate arguments of public methods", MessageId = "0")]
-		[Android.Runtime.Register (".ctor", "()V", "")]
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe ISNAdViewsManager () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";

@@ -12,7 +12,7 @@ namespace Com.Lorvodor.Sdk.WPAD {
 		/// Bound as a read-only property from the Java getter; the WebView is a Java peer owned by
 		/// the implementer.
 		/// </summary>
-		Android.Webkit.WebView PresentingView {
+		global::Android.Webkit.WebView PresentingView {
 			[Register ("getPresentingView", "()Landroid/webkit/WebView;", "GetGetPresentingViewHandler:Com.Lorvodor.Sdk.WPAD.ISNPresentableAdViewInvoker, LorvoDor-Android_v7.3.0.1")]
 			get;
 		}

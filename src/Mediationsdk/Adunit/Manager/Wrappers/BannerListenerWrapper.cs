@@ -36,7 +36,7 @@ namespace Com.Lorvodor.Mediationsdk.Adunit.Manager.Wrappers {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lorvodor.mediationsdk.adunit.manager.wrappers']/class[@name='BannerListenerWrapper']/constructor[@name='BannerListenerWrapper' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public BannerListenerWrapper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BannerListenerWrapper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when this peer is being activated for a Java object created
 			// from the Java side, and making a second instance would detach it.

@@ -38,7 +38,7 @@ namespace Com.Lorvodor.Mediationsdk.Adunit.Manager.Wrappers {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lorvodor.mediationsdk.adunit.manager.wrappers']/class[@name='InterstitialListenerWrapper']/constructor[@name='InterstitialListenerWrapper' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public InterstitialListenerWrapper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe InterstitialListenerWrapper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

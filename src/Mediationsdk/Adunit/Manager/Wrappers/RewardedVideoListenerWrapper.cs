@@ -46,7 +46,7 @@ namespace Com.Lorvodor.Mediationsdk.Adunit.Manager.Wrappers {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lorvodor.mediationsdk.adunit.manager.wrappers']/class[@name='RewardedVideoListenerWrapper']/constructor[@name='RewardedVideoListenerWrapper' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public RewardedVideoListenerWrapper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RewardedVideoListenerWrapper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Creation is skipped when activation for an existing Java object has already set the
 			// handle.
