@@ -98,7 +98,8 @@ namespace Java.Lang {
 			}
 			if (type.IsInterface) {
 				var reg = type.GetCustomAttribute<RegisterAttribute> (false);
-				return (reg?.Connector == null ? null : type.Assembly.GetType (reg.Connector) ?? Type.GetType (reg.Connector))
+				var name = reg?.Connector?.Replace ('/', '+');
+				return (name == null ? null : type.Assembly.GetType (name) ?? Type.GetType (name))
 					?? throw new NotSupportedException ($"no Invoker for {type} (its [Register] names '{reg?.Connector}')");
 			}
 			return Concrete (type);

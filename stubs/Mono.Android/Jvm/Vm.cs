@@ -449,7 +449,7 @@ namespace Jvm {
 			if (string.IsNullOrEmpty (reg.Connector))
 				return null;
 			var parts = reg.Connector.Split (':', 2);
-			var type = parts.Length == 1 ? declaring : Type.GetType (parts [1].Trim ());
+			var type = parts.Length == 1 ? declaring : Type.GetType (parts [1].Trim ().Replace ('/', '+'));
 			if (type == null)
 				throw new JavaThrowable ("java/lang/LinkageError", $"connector {reg.Connector} of {reg.Name}{reg.Signature}: type not found");
 			return type.GetMethod (parts [0], AnyStatic)
@@ -491,6 +491,17 @@ namespace Jvm {
 			var result = Deref (rh);
 			DeleteRef (rh);
 			return result;
+		}
+
+		/// <summary>Runs the body of a Java-side thread: an exception that escapes it is reported on
+		/// standard error and ends the thread, as Java's default handler does.</summary>
+		public static void RunThread (Action body)
+		{
+			try {
+				body ();
+			} catch (Exception e) {
+				Console.Error.WriteLine ("Exception in Java-side thread: " + e);
+			}
 		}
 
 		// ---- signatures ----
