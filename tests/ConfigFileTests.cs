@@ -1,7 +1,7 @@
 using Com.Lorvodor.Mediationsdk.Config;
 using Xunit;
 
-namespace LorvoDor.Tests;
+namespace Tests;
 
 public class ConfigFileTests
 {

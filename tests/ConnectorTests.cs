@@ -2,7 +2,7 @@ using System.Reflection;
 using Android.Runtime;
 using Xunit;
 
-namespace LorvoDor.Tests;
+namespace Tests;
 
 public class ConnectorTests
 {

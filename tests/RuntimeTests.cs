@@ -2,7 +2,7 @@ using Com.Lorvodor.Mediationsdk.Metadata;
 using Com.Lorvodor.Mediationsdk.Timer;
 using Xunit;
 
-namespace LorvoDor.Tests;
+namespace Tests;
 
 public class RuntimeTests
 {

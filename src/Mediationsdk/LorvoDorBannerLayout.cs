@@ -33,5 +33,31 @@ namespace Com.Lorvodor.Mediationsdk {
 
 		protected LorvoDorBannerLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/LorvoDorBannerLayout", typeof (LorvoDorBannerLayout));
+
+		[Register ("setBannerListener", "(Lcom/lorvodor/mediationsdk/sdk/BannerListener;)V", "")]
+		public unsafe void SetBannerListener (global::Com.Lorvodor.Mediationsdk.Sdk.IBannerListener? listener)
+		{
+			const string __id = "setBannerListener.(Lcom/lorvodor/mediationsdk/sdk/BannerListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle));
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (listener);
+			}
+		}
+
+		[Register ("setLevelPlayBannerListener", "(Lcom/lorvodor/mediationsdk/sdk/LevelPlayBannerListener;)V", "")]
+		public unsafe void SetLevelPlayBannerListener (global::Com.Lorvodor.Mediationsdk.Sdk.ILevelPlayBannerListener? listener)
+		{
+			const string __id = "setLevelPlayBannerListener.(Lcom/lorvodor/mediationsdk/sdk/LevelPlayBannerListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle));
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (listener);
+			}
+		}
 	}
 }

@@ -33,5 +33,31 @@ namespace Com.Lorvodor.Mediationsdk {
 
 		protected LorvoDorSegment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/LorvoDorSegment", typeof (LorvoDorSegment));
+
+		[Register (".ctor", "()V", "")]
+		public unsafe LorvoDorSegment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("setSegmentName", "(Ljava/lang/String;)V", "")]
+		public unsafe void SetSegmentName (string? segmentName)
+		{
+			const string __id = "setSegmentName.(Ljava/lang/String;)V";
+			IntPtr native_segmentName = JNIEnv.NewString (segmentName);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_segmentName);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_segmentName);
+			}
+		}
 	}
 }

@@ -1,0 +1,70 @@
+// Stand-in for the Java side of com.lorvodor.mediationsdk.impressionData.ImpressionData and of the
+// publisher data holder that hands it to the registered impression-data listeners.
+using System.Collections.Generic;
+using Jvm;
+
+namespace JavaSdk.Mediationsdk.ImpressionData {
+	[JavaClass ("com/lorvodor/mediationsdk/impressionData/ImpressionData")]
+	public class ImpressionData : JObject {
+		public readonly JsonObject Json;
+
+		public ImpressionData (JsonObject json)
+		{
+			Json = json;
+		}
+
+		[JavaMember ("toString", "()Ljava/lang/String;")]
+		public new string toString () => Json.toString ();
+	}
+}
+
+namespace JavaSdk.Mediationsdk {
+	[JavaClass ("com/lorvodor/mediationsdk/LorvodorObjectPublisherDataHolder")]
+	public class LorvodorObjectPublisherDataHolder : JObject {
+		static readonly LorvodorObjectPublisherDataHolder instance = new LorvodorObjectPublisherDataHolder ();
+		readonly List<object> listeners = new List<object> ();
+
+		[JavaMember ("getInstance", "()Lcom/lorvodor/mediationsdk/LorvodorObjectPublisherDataHolder;")]
+		public static LorvodorObjectPublisherDataHolder getInstance () => instance;
+
+		[JavaMember ("addImpressionDataListener", "(Lcom/lorvodor/mediationsdk/impressionData/ImpressionDataListener;)V")]
+		public void addImpressionDataListener (object listener)
+		{
+			lock (listeners)
+				if (!listeners.Contains (listener))
+					listeners.Add (listener);
+		}
+
+		[JavaMember ("removeImpressionDataListener", "(Lcom/lorvodor/mediationsdk/impressionData/ImpressionDataListener;)V")]
+		public void removeImpressionDataListener (object listener)
+		{
+			lock (listeners)
+				listeners.Remove (listener);
+		}
+
+		[JavaMember ("removeAllImpressionDataListeners", "()V")]
+		public void removeAllImpressionDataListeners ()
+		{
+			lock (listeners)
+				listeners.Clear ();
+		}
+
+		/// <summary>Hands one impression to every registered listener.</summary>
+		public void Publish (ImpressionData.ImpressionData impression)
+		{
+			object [] current;
+			lock (listeners)
+				current = listeners.ToArray ();
+			foreach (var l in current)
+				Vm.Call (l, "onImpressionSuccess", "(Lcom/lorvodor/mediationsdk/impressionData/ImpressionData;)V", impression);
+		}
+
+		public void Publish (string adUnit, string? placement)
+		{
+			var json = new JsonObject ();
+			json.Map ["adUnit"] = adUnit;
+			json.Map ["placement"] = placement;
+			Publish (new ImpressionData.ImpressionData (json));
+		}
+	}
+}
