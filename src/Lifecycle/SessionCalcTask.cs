@@ -32,6 +32,18 @@ namespace Com.Lorvodor.Lifecycle {
 		}
 
 		protected SessionCalcTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lorvodor.lifecycle']/class[@name='SessionCalcTask']/constructor[@name='SessionCalcTask' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe SessionCalcTask () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/lifecycle/SessionCalcTask", typeof (SessionCalcTask));
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for the Java side of com.lorvodor.mediationsdk.impressionData.ImpressionData and of the
-// publisher data holder that hands it to the registered impression-data listeners.
+// publisher data holder that hands it to the registered impression-data listeners and keeps the
+// mediation metadata set on it.
 using System.Collections.Generic;
 using Jvm;
 
@@ -23,6 +24,7 @@ namespace JavaSdk.Mediationsdk {
 	public class LorvodorObjectPublisherDataHolder : JObject {
 		static readonly LorvodorObjectPublisherDataHolder instance = new LorvodorObjectPublisherDataHolder ();
 		readonly List<object> listeners = new List<object> ();
+		readonly JConcurrentHashMap metaData = new JConcurrentHashMap ();
 
 		[JavaMember ("getInstance", "()Lcom/lorvodor/mediationsdk/LorvodorObjectPublisherDataHolder;")]
 		public static LorvodorObjectPublisherDataHolder getInstance () => instance;
@@ -48,6 +50,23 @@ namespace JavaSdk.Mediationsdk {
 			lock (listeners)
 				listeners.Clear ();
 		}
+
+		[JavaMember ("getImpressionDataListeners", "()Ljava/util/HashSet;")]
+		public JHashSet getImpressionDataListeners ()
+		{
+			lock (listeners)
+				return new JHashSet (listeners);
+		}
+
+		[JavaMember ("setMetaData", "(Ljava/lang/String;Ljava/util/List;)V")]
+		public void setMetaData (string key, List<object?> values)
+		{
+			lock (metaData.Map)
+				metaData.Map [key] = new List<object?> (values);
+		}
+
+		[JavaMember ("getMediationMetaData", "()Ljava/util/concurrent/ConcurrentHashMap;")]
+		public JConcurrentHashMap getMediationMetaData () => metaData;
 
 		/// <summary>Hands one impression to every registered listener.</summary>
 		public void Publish (ImpressionData.ImpressionData impression)

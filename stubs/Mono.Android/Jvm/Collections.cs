@@ -1,0 +1,27 @@
+// Stand-in for the Java side of java.util.HashSet and java.util.concurrent.ConcurrentHashMap, the
+// two collection classes the SDK hands out as such: a set and a map of Java-side objects.
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Jvm {
+	[JavaClass ("java/util/HashSet", Implements = new [] { "java/util/Collection" })]
+	public class JHashSet : JObject {
+		public readonly HashSet<object> Set = new HashSet<object> (ReferenceEqualityComparer.Instance);
+
+		public JHashSet (IEnumerable<object> items)
+		{
+			Set.UnionWith (items);
+		}
+
+		[JavaMember ("toString", "()Ljava/lang/String;")]
+		public new string toString () => "[" + string.Join (", ", Set.Select (Vm.ToJavaString)) + "]";
+	}
+
+	[JavaClass ("java/util/concurrent/ConcurrentHashMap", Implements = new [] { "java/util/Map" })]
+	public class JConcurrentHashMap : JObject {
+		public readonly Dictionary<object, object?> Map = new Dictionary<object, object?> ();
+
+		[JavaMember ("toString", "()Ljava/lang/String;")]
+		public new string toString () => Vm.ToJavaString (Map);
+	}
+}
