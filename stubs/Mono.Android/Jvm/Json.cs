@@ -10,7 +10,7 @@ using System.Text.Json;
 
 namespace Jvm {
 	[JavaClass ("org/json/JSONObject")]
-	public class JsonObject : JObject {
+	public partial class JsonObject : JObject {
 		public readonly Dictionary<string, object?> Map = new Dictionary<string, object?> ();
 
 		[JavaMember ("<init>", "()V")]
