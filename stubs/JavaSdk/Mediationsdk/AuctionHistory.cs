@@ -18,7 +18,7 @@ namespace JavaSdk.Mediationsdk {
 		}
 
 		[JavaMember ("storeWaterfallPerformance", "(Ljava/util/concurrent/ConcurrentHashMap;)V")]
-		public void storeWaterfallPerformance (ConcurrentHashMap? waterfallPerformance)
+		public void storeWaterfallPerformance (JConcurrentHashMap? waterfallPerformance)
 		{
 			if (limit == 0 || waterfallPerformance == null)
 				return;

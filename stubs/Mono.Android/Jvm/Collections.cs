@@ -21,6 +21,19 @@ namespace Jvm {
 	public class JConcurrentHashMap : JObject {
 		public readonly Dictionary<object, object?> Map = new Dictionary<object, object?> ();
 
+		[JavaMember ("<init>", "()V")]
+		public JConcurrentHashMap ()
+		{
+		}
+
+		[JavaMember ("put", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;")]
+		public object? put (object key, object? value)
+		{
+			Map.TryGetValue (key, out var old);
+			Map [key] = value;
+			return old;
+		}
+
 		[JavaMember ("toString", "()Ljava/lang/String;")]
 		public new string toString () => Vm.ToJavaString (Map);
 	}
