@@ -5,10 +5,10 @@ using Jvm;
 namespace JavaSdk.Mediationsdk.Logger {
 	[JavaClass ("com/lorvodor/mediationsdk/logger/LorvoDorError")]
 	public class LorvoDorError : JObject {
-		// Codes the stand-in reports.
-		public const int NotInitialized = 508;
-		public const int NoAdsToShow = 509;
-		public const int BannerDestroyed = 613;
+		// Codes the stand-in reports (codes.json).
+		public static readonly int NotInitialized = Codes.Get ("errors", "NotInitialized");
+		public static readonly int NoAdsToShow = Codes.Get ("errors", "NoAdsToShow");
+		public static readonly int BannerDestroyed = Codes.Get ("errors", "BannerDestroyed");
 
 		public readonly int Code;
 		public readonly string Message;
