@@ -1,15 +1,26 @@
 // Stand-in for the Java side of com.lorvodor.mediationsdk.ISBannerSize: a banner's description,
-// width and height.
+// width and height, and whether it is adaptive. The named sizes are the standard ones their names
+// give; a smart banner takes its size from the screen when it is laid out, so it has none of its own.
 using Jvm;
 
 namespace JavaSdk.Mediationsdk {
 	[JavaClass ("com/lorvodor/mediationsdk/ISBannerSize")]
 	public class ISBannerSize : JObject {
-		readonly string description;
+		const string Sig = "Lcom/lorvodor/mediationsdk/ISBannerSize;";
+		readonly string? description;
 		readonly int width, height;
+		bool adaptive;
 
-		[JavaMember ("BANNER", "Lcom/lorvodor/mediationsdk/ISBannerSize;")]
+		[JavaMember ("BANNER", Sig)]
 		public static readonly ISBannerSize BANNER = new ISBannerSize ("BANNER", 320, 50);
+		[JavaMember ("LARGE", Sig)]
+		public static readonly ISBannerSize LARGE = new ISBannerSize ("LARGE", 320, 90);
+		[JavaMember ("RECTANGLE", Sig)]
+		public static readonly ISBannerSize RECTANGLE = new ISBannerSize ("RECTANGLE", 300, 250);
+		[JavaMember ("LEADERBOARD", Sig)]
+		public static readonly ISBannerSize LEADERBOARD = new ISBannerSize ("LEADERBOARD", 728, 90);
+		[JavaMember ("SMART", Sig)]
+		public static readonly ISBannerSize SMART = new ISBannerSize ("SMART", 0, 0);
 
 		[JavaMember ("<init>", "(II)V")]
 		public ISBannerSize (int width, int height) : this ("CUSTOM", width, height)
@@ -17,7 +28,7 @@ namespace JavaSdk.Mediationsdk {
 		}
 
 		[JavaMember ("<init>", "(Ljava/lang/String;II)V")]
-		public ISBannerSize (string description, int width, int height)
+		public ISBannerSize (string? description, int width, int height)
 		{
 			this.description = description;
 			this.width = width;
@@ -25,7 +36,7 @@ namespace JavaSdk.Mediationsdk {
 		}
 
 		[JavaMember ("getDescription", "()Ljava/lang/String;")]
-		public string getDescription () => description;
+		public string? getDescription () => description;
 
 		[JavaMember ("getWidth", "()I")]
 		public int getWidth () => width;
@@ -33,37 +44,15 @@ namespace JavaSdk.Mediationsdk {
 		[JavaMember ("getHeight", "()I")]
 		public int getHeight () => height;
 
-		public string Describe () => description + " " + width + "x" + height;
-	}
+		[JavaMember ("isSmart", "()Z")]
+		public bool isSmart () => description == "SMART";
 
-	[JavaClass ("com/lorvodor/mediationsdk/LorvoDorBannerLayout")]
-	public class LorvoDorBannerLayout : JObject {
-		public readonly ISBannerSize? Size;
-		public object? BannerListener, LevelPlayBannerListener;
-		public bool Destroyed;
+		[JavaMember ("isAdaptive", "()Z")]
+		public bool isAdaptive () => adaptive;
 
-		public LorvoDorBannerLayout (ISBannerSize? size)
-		{
-			Size = size;
-		}
+		[JavaMember ("setAdaptive", "(Z)V")]
+		public void setAdaptive (bool isAdaptive) => adaptive = isAdaptive;
 
-		[JavaMember ("setBannerListener", "(Lcom/lorvodor/mediationsdk/sdk/BannerListener;)V")]
-		public void setBannerListener (object? listener) => BannerListener = listener;
-
-		[JavaMember ("setLevelPlayBannerListener", "(Lcom/lorvodor/mediationsdk/sdk/LevelPlayBannerListener;)V")]
-		public void setLevelPlayBannerListener (object? listener) => LevelPlayBannerListener = listener;
-	}
-
-	[JavaClass ("com/lorvodor/mediationsdk/LorvoDorSegment")]
-	public class LorvoDorSegment : JObject {
-		public string? Name;
-
-		[JavaMember ("<init>", "()V")]
-		public LorvoDorSegment ()
-		{
-		}
-
-		[JavaMember ("setSegmentName", "(Ljava/lang/String;)V")]
-		public void setSegmentName (string? segmentName) => Name = segmentName;
+		public string Describe () => description + " " + width + "x" + height + (adaptive ? " adaptive" : "");
 	}
 }

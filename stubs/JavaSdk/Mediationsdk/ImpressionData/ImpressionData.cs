@@ -1,89 +1,22 @@
-// Stand-in for the Java side of com.lorvodor.mediationsdk.impressionData.ImpressionData and of the
-// publisher data holder that hands it to the registered impression-data listeners and keeps the
-// mediation metadata set on it.
-using System.Collections.Generic;
+// Stand-in for the Java side of com.lorvodor.mediationsdk.impressionData.ImpressionData: a copy of
+// an impression's data, and the source it came from when it was reported from outside the SDK.
+// toString gives the data as JSON.
 using Jvm;
 
 namespace JavaSdk.Mediationsdk.ImpressionData {
 	[JavaClass ("com/lorvodor/mediationsdk/impressionData/ImpressionData")]
 	public class ImpressionData : JObject {
-		public readonly JsonObject Json;
+		public readonly JsonObject Json = new JsonObject ();
+		public readonly string? DataSource;
 
-		public ImpressionData (JsonObject json)
+		public ImpressionData (JsonObject json, string? dataSource = null)
 		{
-			Json = json;
+			foreach (var p in json.Map)
+				Json.Map [p.Key] = p.Value;
+			DataSource = dataSource;
 		}
 
 		[JavaMember ("toString", "()Ljava/lang/String;")]
 		public new string toString () => Json.toString ();
-	}
-}
-
-namespace JavaSdk.Mediationsdk {
-	[JavaClass ("com/lorvodor/mediationsdk/LorvodorObjectPublisherDataHolder")]
-	public class LorvodorObjectPublisherDataHolder : JObject {
-		static readonly LorvodorObjectPublisherDataHolder instance = new LorvodorObjectPublisherDataHolder ();
-		readonly List<object> listeners = new List<object> ();
-		readonly JConcurrentHashMap metaData = new JConcurrentHashMap ();
-
-		[JavaMember ("getInstance", "()Lcom/lorvodor/mediationsdk/LorvodorObjectPublisherDataHolder;")]
-		public static LorvodorObjectPublisherDataHolder getInstance () => instance;
-
-		[JavaMember ("addImpressionDataListener", "(Lcom/lorvodor/mediationsdk/impressionData/ImpressionDataListener;)V")]
-		public void addImpressionDataListener (object listener)
-		{
-			lock (listeners)
-				if (!listeners.Contains (listener))
-					listeners.Add (listener);
-		}
-
-		[JavaMember ("removeImpressionDataListener", "(Lcom/lorvodor/mediationsdk/impressionData/ImpressionDataListener;)V")]
-		public void removeImpressionDataListener (object listener)
-		{
-			lock (listeners)
-				listeners.Remove (listener);
-		}
-
-		[JavaMember ("removeAllImpressionDataListeners", "()V")]
-		public void removeAllImpressionDataListeners ()
-		{
-			lock (listeners)
-				listeners.Clear ();
-		}
-
-		[JavaMember ("getImpressionDataListeners", "()Ljava/util/HashSet;")]
-		public JHashSet getImpressionDataListeners ()
-		{
-			lock (listeners)
-				return new JHashSet (listeners);
-		}
-
-		[JavaMember ("setMetaData", "(Ljava/lang/String;Ljava/util/List;)V")]
-		public void setMetaData (string key, List<object?> values)
-		{
-			lock (metaData.Map)
-				metaData.Map [key] = new List<object?> (values);
-		}
-
-		[JavaMember ("getMediationMetaData", "()Ljava/util/concurrent/ConcurrentHashMap;")]
-		public JConcurrentHashMap getMediationMetaData () => metaData;
-
-		/// <summary>Hands one impression to every registered listener.</summary>
-		public void Publish (ImpressionData.ImpressionData impression)
-		{
-			object [] current;
-			lock (listeners)
-				current = listeners.ToArray ();
-			foreach (var l in current)
-				Vm.Call (l, "onImpressionSuccess", "(Lcom/lorvodor/mediationsdk/impressionData/ImpressionData;)V", impression);
-		}
-
-		public void Publish (string adUnit, string? placement)
-		{
-			var json = new JsonObject ();
-			json.Map ["adUnit"] = adUnit;
-			json.Map ["placement"] = placement;
-			Publish (new ImpressionData.ImpressionData (json));
-		}
 	}
 }
