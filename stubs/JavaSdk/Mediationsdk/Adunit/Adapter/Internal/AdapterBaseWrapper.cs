@@ -1,10 +1,14 @@
-// Stand-in for the Java side of com.lorvodor.mediationsdk.adunit.adapter.internal.AdapterBaseWrapper
-// and BaseAdAdapter: a network adapter held with its settings, and the base of an ad-unit adapter.
+// Stand-in for the Java side of com.lorvodor.mediationsdk.adunit.adapter.internal.AdapterBaseWrapper:
+// a network adapter held with its settings. The ad-unit adapters made with the same settings find
+// their network adapter through it (BaseAdAdapter.getNetworkAdapter).
+using System.Runtime.CompilerServices;
 using Jvm;
 
 namespace JavaSdk.Mediationsdk.Adunit.Adapter.Internal {
 	[JavaClass ("com/lorvodor/mediationsdk/adunit/adapter/internal/AdapterBaseWrapper")]
 	public class AdapterBaseWrapper : JObject {
+		static readonly ConditionalWeakTable<object, object> adapters = new ConditionalWeakTable<object, object> ();
+
 		readonly object? adapter;
 		readonly object? settings;
 
@@ -13,25 +17,16 @@ namespace JavaSdk.Mediationsdk.Adunit.Adapter.Internal {
 		{
 			this.adapter = adapter;
 			this.settings = settings;
+			if (adapter != null && settings != null)
+				adapters.AddOrUpdate (settings, adapter);
 		}
+
+		public static object? AdapterFor (object? settings) => settings != null && adapters.TryGetValue (settings, out var a) ? a : null;
 
 		[JavaMember ("getAdapterBaseInterface", "()Lcom/lorvodor/mediationsdk/adunit/adapter/internal/AdapterBaseInterface;")]
 		public object? getAdapterBaseInterface () => adapter;
 
 		[JavaMember ("getSettings", "()Lcom/lorvodor/mediationsdk/model/NetworkSettings;")]
 		public object? getSettings () => settings;
-	}
-
-	[JavaClass ("com/lorvodor/mediationsdk/adunit/adapter/internal/BaseAdAdapter")]
-	public class BaseAdAdapter : JObject {
-		readonly object? adUnit;
-		readonly object? networkSettings;
-
-		[JavaMember ("<init>", "(Lcom/lorvodor/mediationsdk/LorvoDor$AD_UNIT;Lcom/lorvodor/mediationsdk/model/NetworkSettings;)V")]
-		public BaseAdAdapter (object? adUnit, object? networkSettings)
-		{
-			this.adUnit = adUnit;
-			this.networkSettings = networkSettings;
-		}
 	}
 }
