@@ -103,7 +103,7 @@ public class InternalJobsTests
 	[Fact]
 	public void LoadingModeManagerTriggersItsListenerAndManagerListenersGetSmashAndError ()
 	{
-		var data = new AdUnitLoadingData (AdUnitLoadingData.LoadingMode.Manual, 0, 0, 0);
+		var data = new AdUnitLoadingData (AdUnitLoadingData.LoadingMode.ManualWithAutomaticReload, 0, 0, 0);
 		new AdUnitLoadingModeManager (data, new LoadingModeListener (log)).TriggerReload ();
 		var listener = new ManagerListener (log);
 		var smash = new InterstitialAdSmash (null, null, listener);

@@ -1,6 +1,5 @@
 // Stand-in for the Java side of com.lorvodor.mediationsdk.adunit.smash.InterstitialAdSmash: an
-// interaction smash made with its smash data, adapter and manager listener
-// (the stand-in keeps only the listener).
+// interaction smash made with its smash data, adapter and manager listener (no adapter config).
 using Jvm;
 using JavaSdk.Mediationsdk.Adunit.Smash.Bases;
 
@@ -8,7 +7,7 @@ namespace JavaSdk.Mediationsdk.Adunit.Smash {
 	[JavaClass ("com/lorvodor/mediationsdk/adunit/smash/InterstitialAdSmash")]
 	public class InterstitialAdSmash : BaseAdUnitInteractionSmash {
 		[JavaMember ("<init>", "(Lcom/lorvodor/mediationsdk/adunit/smash/AdSmashData;Lcom/lorvodor/mediationsdk/adunit/adapter/internal/BaseAdAdapter;Lcom/lorvodor/mediationsdk/adunit/manager/listeners/AdUnitInteractionManagerListener;)V")]
-		public InterstitialAdSmash (object? smashData, object? adapter, object? listener) : base (listener)
+		public InterstitialAdSmash (object? smashData, object? adapter, object? listener) : base (smashData, adapter, null, listener)
 		{
 		}
 	}

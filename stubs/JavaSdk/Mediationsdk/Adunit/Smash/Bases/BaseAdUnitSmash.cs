@@ -1,20 +1,23 @@
-// Stand-in for the Java side of com.lorvodor.mediationsdk.adunit.smash.bases.BaseAdUnitSmash and
-// BaseAdUnitInteractionSmash: a smash is its adapter's AdapterAdListener and hands each adapter
-// callback on to the manager listener it was given, with itself (and an error made of the code and
-// message it got).
+// Stand-in for the Java side of com.lorvodor.mediationsdk.adunit.smash.bases.BaseAdUnitSmash: a smash
+// holds its smash data, adapter and manager listener; it is its adapter's AdapterAdListener and hands
+// each adapter callback on to the manager listener, with itself (and an error made of the code and
+// message it got). It is loaded from a load success until a load failure or the ad is shown.
 using Jvm;
 using JavaSdk.Mediationsdk.Logger;
 
 namespace JavaSdk.Mediationsdk.Adunit.Smash.Bases {
 	[JavaClass ("com/lorvodor/mediationsdk/adunit/smash/bases/BaseAdUnitSmash")]
-	public abstract class BaseAdUnitSmash : JObject {
+	public class BaseAdUnitSmash : JObject {
 		protected const string Error = "Lcom/lorvodor/mediationsdk/logger/LorvoDorError;";
 		const string Smash = "(Lcom/lorvodor/mediationsdk/adunit/smash/bases/BaseAdUnitSmash;)V";
 
-		protected readonly object? Listener;
+		protected readonly object? SmashData, Adapter, Listener;
+		protected bool Loaded;
 
-		protected BaseAdUnitSmash (object? listener)
+		protected BaseAdUnitSmash (object? smashData, object? adapter, object? listener)
 		{
+			SmashData = smashData;
+			Adapter = adapter;
 			Listener = listener;
 		}
 
@@ -25,32 +28,27 @@ namespace JavaSdk.Mediationsdk.Adunit.Smash.Bases {
 		}
 
 		[JavaMember ("onAdLoadSuccess", "()V")]
-		public void onAdLoadSuccess () => Notify ("onAdLoadSuccess", Smash, this);
+		public void onAdLoadSuccess ()
+		{
+			Loaded = true;
+			Notify ("onAdLoadSuccess", Smash, this);
+		}
 
 		[JavaMember ("onAdLoadFailed", "(Lcom/lorvodor/mediationsdk/adunit/adapter/utility/AdapterErrorType;ILjava/lang/String;)V")]
 		public void onAdLoadFailed (object? errorType, int errorCode, string? errorMessage)
-			=> Notify ("onAdLoadFailed", "(" + Error + "Lcom/lorvodor/mediationsdk/adunit/smash/bases/BaseAdUnitSmash;)V", new LorvoDorError (errorCode, errorMessage!), this);
-
-		[JavaMember ("onAdOpened", "()V")]
-		public void onAdOpened () => Notify ("onAdOpened", Smash, this);
-	}
-
-	[JavaClass ("com/lorvodor/mediationsdk/adunit/smash/bases/BaseAdUnitInteractionSmash")]
-	public abstract class BaseAdUnitInteractionSmash : BaseAdUnitSmash {
-		const string Smash = "(Lcom/lorvodor/mediationsdk/adunit/smash/bases/BaseAdUnitInteractionSmash;)V";
-
-		protected BaseAdUnitInteractionSmash (object? listener) : base (listener)
 		{
+			Loaded = false;
+			Notify ("onAdLoadFailed", "(" + Error + "Lcom/lorvodor/mediationsdk/adunit/smash/bases/BaseAdUnitSmash;)V", new LorvoDorError (errorCode, errorMessage!), this);
 		}
 
-		[JavaMember ("onAdShowSuccess", "()V")]
-		public void onAdShowSuccess () => Notify ("onAdShowSuccess", Smash, this);
+		[JavaMember ("onAdOpened", "()V")]
+		public void onAdOpened ()
+		{
+			Loaded = false;
+			Notify ("onAdOpened", Smash, this);
+		}
 
-		[JavaMember ("onAdShowFailed", "(ILjava/lang/String;)V")]
-		public void onAdShowFailed (int errorCode, string? errorMessage)
-			=> Notify ("onAdShowFailed", "(" + Error + "Lcom/lorvodor/mediationsdk/adunit/smash/bases/BaseAdUnitInteractionSmash;)V", new LorvoDorError (errorCode, errorMessage!), this);
-
-		[JavaMember ("onAdClosed", "()V")]
-		public void onAdClosed () => Notify ("onAdClosed", Smash, this);
+		[JavaMember ("onAdClicked", "()V")]
+		public void onAdClicked () => Notify ("onAdClicked", Smash, this);
 	}
 }

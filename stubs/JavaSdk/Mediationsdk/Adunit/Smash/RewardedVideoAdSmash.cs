@@ -1,0 +1,14 @@
+// Stand-in for the Java side of com.lorvodor.mediationsdk.adunit.smash.RewardedVideoAdSmash: a
+// reward smash made with its smash data, adapter and manager listener (no adapter config).
+using Jvm;
+using JavaSdk.Mediationsdk.Adunit.Smash.Bases;
+
+namespace JavaSdk.Mediationsdk.Adunit.Smash {
+	[JavaClass ("com/lorvodor/mediationsdk/adunit/smash/RewardedVideoAdSmash")]
+	public class RewardedVideoAdSmash : BaseAdUnitRewardSmash {
+		[JavaMember ("<init>", "(Lcom/lorvodor/mediationsdk/adunit/smash/AdSmashData;Lcom/lorvodor/mediationsdk/adunit/adapter/internal/BaseAdAdapter;Lcom/lorvodor/mediationsdk/adunit/manager/listeners/AdUnitRewardManagerListener;)V")]
+		public RewardedVideoAdSmash (object? smashData, object? adapter, object? listener) : base (smashData, adapter, null, listener)
+		{
+		}
+	}
+}
