@@ -151,10 +151,11 @@ public class InternalJobsTests
 	}
 
 	[Fact]
-	public void WaterfallHolderReportsPassingItsLimitAndAuctionHistoryKeepsTheLastPerformances ()
+	public void WaterfallHolderReportsPassingItsMaximumOnceAndAuctionHistoryKeepsTheLastPerformances ()
 	{
-		var holder = new WaterfallLifeCycleHolder (["net-x"], 2, new WaterfallListener (log));
-		foreach (var id in new [] { "w1", "w2", "w3" })
+		// 60000: the time (ms) to delete old waterfalls after an auction, so all four are still held.
+		var holder = new WaterfallLifeCycleHolder (["net-x"], 60000, new WaterfallListener (log));
+		foreach (var id in new [] { "w1", "w2", "w3", "w4", "w4" })
 			holder.UpdateWaterFall (AdUnitLoadingData.LoadingMode.Manual, null, id);
 		log.Add ($"current {holder.CurrentWaterfallId}");
 
@@ -167,7 +168,7 @@ public class InternalJobsTests
 		}
 		log.Add ($"inst-1 {history.GetStoredPerformanceForInstance ("inst-1")}");
 
-		Assert.Equal (["max waterfalls reached 3", "current w3",
+		Assert.Equal (["max waterfalls reached 4", "current w4",
 			"inst-1 ISAuctionPerformanceShowedSuccessfully,ISAuctionPerformanceFailedToShow"], log);
 	}
 

@@ -1,6 +1,7 @@
 // Stand-in for the Java side of com.lorvodor.mediationsdk.AuctionHistory: keeps the waterfall
 // performance maps it is given, at most `limit` of them (NO_LIMIT -1 keeps all, DISABLED_FEATURE 0
-// keeps none), and returns an instance's stored performances, oldest first.
+// keeps none), and returns an instance's stored performances, oldest first; and its
+// ISAuctionPerformance enum.
 using System.Collections.Generic;
 using System.Linq;
 using Jvm;
@@ -38,12 +39,28 @@ namespace JavaSdk.Mediationsdk {
 
 			ISAuctionPerformance (string name, int ordinal) : base (name, ordinal) { }
 
-			[JavaMember ("ISAuctionPerformanceLoadedSuccessfully", Sig)]
-			public static readonly ISAuctionPerformance LoadedSuccessfully = new ISAuctionPerformance ("ISAuctionPerformanceLoadedSuccessfully", 0);
-			[JavaMember ("ISAuctionPerformanceShowedSuccessfully", Sig)]
-			public static readonly ISAuctionPerformance ShowedSuccessfully = new ISAuctionPerformance ("ISAuctionPerformanceShowedSuccessfully", 1);
+			[JavaMember ("ISAuctionPerformanceDidntAttemptToLoad", Sig)]
+			public static readonly ISAuctionPerformance DidntAttemptToLoad = new ISAuctionPerformance ("ISAuctionPerformanceDidntAttemptToLoad", 0);
+			[JavaMember ("ISAuctionPerformanceFailedToLoad", Sig)]
+			public static readonly ISAuctionPerformance FailedToLoad = new ISAuctionPerformance ("ISAuctionPerformanceFailedToLoad", 1);
 			[JavaMember ("ISAuctionPerformanceFailedToShow", Sig)]
 			public static readonly ISAuctionPerformance FailedToShow = new ISAuctionPerformance ("ISAuctionPerformanceFailedToShow", 2);
+			[JavaMember ("ISAuctionPerformanceLoadedSuccessfully", Sig)]
+			public static readonly ISAuctionPerformance LoadedSuccessfully = new ISAuctionPerformance ("ISAuctionPerformanceLoadedSuccessfully", 3);
+			[JavaMember ("ISAuctionPerformanceNotPartOfWaterfall", Sig)]
+			public static readonly ISAuctionPerformance NotPartOfWaterfall = new ISAuctionPerformance ("ISAuctionPerformanceNotPartOfWaterfall", 4);
+			[JavaMember ("ISAuctionPerformanceShowedSuccessfully", Sig)]
+			public static readonly ISAuctionPerformance ShowedSuccessfully = new ISAuctionPerformance ("ISAuctionPerformanceShowedSuccessfully", 5);
+
+			static readonly ISAuctionPerformance [] all = { DidntAttemptToLoad, FailedToLoad, FailedToShow, LoadedSuccessfully, NotPartOfWaterfall, ShowedSuccessfully };
+
+			[JavaMember ("values", "()[" + Sig)]
+			public static object? [] values () => all.ToArray<object?> ();
+
+			[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
+			public static ISAuctionPerformance valueOf (string? name)
+				=> all.FirstOrDefault (p => p.name () == name)
+					?? throw new JavaThrowable ("java/lang/IllegalArgumentException", "No enum constant com.lorvodor.mediationsdk.AuctionHistory.ISAuctionPerformance." + name);
 		}
 	}
 }

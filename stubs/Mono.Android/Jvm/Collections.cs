@@ -1,5 +1,6 @@
-// Stand-in for the Java side of java.util.HashSet and java.util.concurrent.ConcurrentHashMap, the
-// two collection classes the SDK hands out as such: a set and a map of Java-side objects.
+// Stand-in for the Java side of java.util.HashSet, java.util.concurrent.ConcurrentHashMap and
+// CopyOnWriteArrayList, the collection classes the SDK hands out or takes as such: a set, a map and a
+// list of Java-side objects.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -36,5 +37,19 @@ namespace Jvm {
 
 		[JavaMember ("toString", "()Ljava/lang/String;")]
 		public new string toString () => Vm.ToJavaString (Map);
+	}
+
+	[JavaClass ("java/util/concurrent/CopyOnWriteArrayList", Implements = new [] { "java/util/List" })]
+	public class JCopyOnWriteArrayList : JObject {
+		public readonly List<object?> List;
+
+		[JavaMember ("<init>", "(Ljava/util/Collection;)V")]
+		public JCopyOnWriteArrayList (List<object?> items)
+		{
+			List = new List<object?> (items.ToArray ());
+		}
+
+		[JavaMember ("toString", "()Ljava/lang/String;")]
+		public new string toString () => Vm.ToJavaString (List);
 	}
 }

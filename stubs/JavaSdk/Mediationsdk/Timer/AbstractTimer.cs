@@ -1,5 +1,6 @@
 // Stand-in for the Java side of com.lorvodor.mediationsdk.timer.AbstractTimer: a one-shot timer
-// that calls the (virtual, possibly C#) onTick after mDelay milliseconds.
+// that calls the (virtual, possibly C#) onTick after mDelay milliseconds. A timer without a delay
+// (mDelay 0 or less) is disabled, and a disabled timer (by the virtual isDisabled) does not start.
 using System.Threading;
 using Jvm;
 
@@ -25,12 +26,20 @@ namespace JavaSdk.Mediationsdk.Timer {
 			mDelay = delay;
 		}
 
+		[JavaMember ("isDisabled", "()Z")]
+		public bool isDisabled () => mDelay <= 0;
+
+		[JavaMember ("onTick", "()V")]
+		public void onTick () => throw new JavaThrowable ("java/lang/AbstractMethodError", "abstract method onTick()V of com.lorvodor.mediationsdk.timer.AbstractTimer");
+
 		[JavaMember ("startTimer", "(Ljava/lang/Object;)V")]
 		public void startTimer (object? listener)
 		{
 			mListener = listener;
 			timer?.Dispose ();
-			timer = new System.Threading.Timer (_ => Vm.RunThread (() => Vm.Call (this, "onTick", "()V")), null, mDelay, Timeout.Infinite);
+			timer = null;
+			if (!(bool) Vm.Call (this, "isDisabled", "()Z")!)
+				timer = new System.Threading.Timer (_ => Vm.RunThread (() => Vm.Call (this, "onTick", "()V")), null, mDelay, Timeout.Infinite);
 		}
 
 		[JavaMember ("stopTimer", "()V")]
@@ -45,27 +54,6 @@ namespace JavaSdk.Mediationsdk.Timer {
 		{
 			stopTimer ();
 			mListener = null;
-		}
-	}
-
-	[JavaClass ("com/lorvodor/mediationsdk/timer/BannerTimeoutTimer")]
-	public class BannerTimeoutTimer : AbstractTimer {
-		[JavaMember ("<init>", "(J)V")]
-		public BannerTimeoutTimer (long duration) : base (duration)
-		{
-		}
-
-		[JavaMember ("startTimeoutTimer", "(Lcom/lorvodor/mediationsdk/timer/BannerTimeoutTimer$TimeoutInterface;)V")]
-		public void startTimeoutTimer (object? listener) => startTimer (listener);
-
-		[JavaMember ("stopTimeoutTimer", "()V")]
-		public void stopTimeoutTimer () => stopTimer ();
-
-		[JavaMember ("onTick", "()V")]
-		public void onTick ()
-		{
-			if (mListener != null)
-				Vm.Call (mListener, "onTimeout", "()V");
 		}
 	}
 }
