@@ -1,71 +1,54 @@
-// Stand-in for the Java side of com.lorvodor.mediationsdk.adunit.events: the AdUnitEvents ids, the
-// AdUnitEventsWrapper (the ad unit, level and events interface it is built with) and the Load
-// event emitter, which builds an event's data from its arguments plus the additional data the
-// wrapper's events interface gives for that event, and hands both to its (virtual, possibly C#)
-// sendEvent.
-using System.Collections.Generic;
+// Stand-in for the Java side of com.lorvodor.mediationsdk.adunit.events.Load: the load events of an
+// ad unit, each emitted with its arguments as data (EventsEmitter).
 using Jvm;
 
 namespace JavaSdk.Mediationsdk.Adunit.Events {
-	[JavaClass ("com/lorvodor/mediationsdk/adunit/events/AdUnitEvents")]
-	public class AdUnitEvents : JEnum {
-		AdUnitEvents (string name, int ordinal) : base (name, ordinal) { }
-
-		[JavaMember ("LOAD_AD_FAILED_WITH_REASON", "Lcom/lorvodor/mediationsdk/adunit/events/AdUnitEvents;")]
-		public static readonly AdUnitEvents LOAD_AD_FAILED_WITH_REASON = new AdUnitEvents ("LOAD_AD_FAILED_WITH_REASON", 0);
-	}
-
-	[JavaClass ("com/lorvodor/mediationsdk/adunit/events/AdUnitEventsWrapper")]
-	public class AdUnitEventsWrapper : JObject {
-		readonly AD_UNIT? adUnit;
-		readonly Level? level;
-		readonly object? eventsInterface;
-
-		[JavaMember ("<init>", "(Lcom/lorvodor/mediationsdk/LorvoDor$AD_UNIT;Lcom/lorvodor/mediationsdk/adunit/events/AdUnitEventsWrapper$Level;Lcom/lorvodor/mediationsdk/adunit/events/AdUnitEventsInterface;)V")]
-		public AdUnitEventsWrapper (AD_UNIT? adUnit, Level? level, object? eventsInterface)
-		{
-			this.adUnit = adUnit;
-			this.level = level;
-			this.eventsInterface = eventsInterface;
-		}
-
-		/// <summary>The events interface's additional data for <paramref name="e"/> (none without one).</summary>
-		public Dictionary<object, object?> AdditionalData (AdUnitEvents e)
-			=> eventsInterface == null ? new Dictionary<object, object?> ()
-				: (Dictionary<object, object?>?) Vm.Call (eventsInterface, "getEventsAdditionalDataMap", "(Lcom/lorvodor/mediationsdk/adunit/events/AdUnitEvents;)Ljava/util/Map;", e)
-					?? new Dictionary<object, object?> ();
-
-		[JavaClass ("com/lorvodor/mediationsdk/adunit/events/AdUnitEventsWrapper$Level")]
-		public class Level : JEnum {
-			Level (string name, int ordinal) : base (name, ordinal) { }
-
-			[JavaMember ("MEDIATION", "Lcom/lorvodor/mediationsdk/adunit/events/AdUnitEventsWrapper$Level;")]
-			public static readonly Level MEDIATION = new Level ("MEDIATION", 0);
-			[JavaMember ("PROVIDER", "Lcom/lorvodor/mediationsdk/adunit/events/AdUnitEventsWrapper$Level;")]
-			public static readonly Level PROVIDER = new Level ("PROVIDER", 1);
-		}
-	}
-
 	[JavaClass ("com/lorvodor/mediationsdk/adunit/events/Load")]
-	public class Load : JObject {
-		const string WithData = "(Lcom/lorvodor/mediationsdk/adunit/events/AdUnitEvents;Ljava/util/Map;)V";
-		readonly AdUnitEventsWrapper? eventsWrapper;
-
+	public class Load : EventsEmitter {
 		[JavaMember ("<init>", "(Lcom/lorvodor/mediationsdk/adunit/events/AdUnitEventsWrapper;)V")]
-		public Load (AdUnitEventsWrapper? eventsWrapper)
+		public Load (AdUnitEventsWrapper? eventsWrapper) : base (eventsWrapper)
 		{
-			this.eventsWrapper = eventsWrapper;
 		}
+
+		[JavaMember ("loadAd", "(Z)V")]
+		public void loadAd (bool publisherLoad) => Emit (AdUnitEvents.LOAD_AD, ("publisherLoad", publisherLoad));
+
+		[JavaMember ("success", "(JZ)V")]
+		public void success (long duration, bool publisherLoad)
+			=> Emit (AdUnitEvents.LOAD_AD_SUCCESS, ("duration", duration), ("publisherLoad", publisherLoad));
+
+		[JavaMember ("failed", "(JI)V")]
+		public void failed (long duration, int code) => Emit (AdUnitEvents.LOAD_AD_FAILED, ("duration", duration), ("errorCode", code));
 
 		[JavaMember ("failedWithReason", "(JILjava/lang/String;)V")]
 		public void failedWithReason (long duration, int code, string? reason)
-		{
-			var e = AdUnitEvents.LOAD_AD_FAILED_WITH_REASON;
-			var data = new Dictionary<object, object?> { ["duration"] = duration, ["errorCode"] = code, ["reason"] = reason };
-			if (eventsWrapper != null)
-				foreach (var extra in eventsWrapper.AdditionalData (e))
-					data [extra.Key] = extra.Value;
-			Vm.Call (this, "sendEvent", WithData, e, data);
-		}
+			=> Emit (AdUnitEvents.LOAD_AD_FAILED_WITH_REASON, ("duration", duration), ("errorCode", code), ("reason", reason));
+
+		[JavaMember ("noFill", "(JI)V")]
+		public void noFill (long duration, int code) => Emit (AdUnitEvents.LOAD_AD_NO_FILL, ("duration", duration), ("errorCode", code));
+
+		[JavaMember ("reloadAd", "()V")]
+		public void reloadAd () => Emit (AdUnitEvents.RELOAD_AD);
+
+		[JavaMember ("reloadSuccess", "(J)V")]
+		public void reloadSuccess (long duration) => Emit (AdUnitEvents.RELOAD_AD_SUCCESS, ("duration", duration));
+
+		[JavaMember ("reloadAdFailedWithReason", "(JILjava/lang/String;)V")]
+		public void reloadAdFailedWithReason (long duration, int code, string? reason)
+			=> Emit (AdUnitEvents.RELOAD_AD_FAILED_WITH_REASON, ("duration", duration), ("errorCode", code), ("reason", reason));
+
+		[JavaMember ("reloadNoFill", "(JI)V")]
+		public void reloadNoFill (long duration, int code) => Emit (AdUnitEvents.RELOAD_AD_NO_FILL, ("duration", duration), ("errorCode", code));
+
+		[JavaMember ("skipReloadAd", "(I)V")]
+		public void skipReloadAd (int errorCode) => Emit (AdUnitEvents.SKIP_RELOAD_AD, ("errorCode", errorCode));
+
+		[JavaMember ("destroyAd", "(I)V")]
+		public void destroyAd (int sessionDepth) => Emit (AdUnitEvents.DESTROY_AD, ("sessionDepth", sessionDepth));
+
+		[JavaMember ("availabilityChanged", "(ZJZ)V")]
+		public void availabilityChanged (bool isAvailable, long timeSpentInLastAvailabilityInMs, bool isAdExpired)
+			=> Emit (isAvailable ? AdUnitEvents.AD_AVAILABILITY_CHANGED_TRUE : AdUnitEvents.AD_AVAILABILITY_CHANGED_FALSE,
+				("duration", timeSpentInLastAvailabilityInMs), ("isAdExpired", isAdExpired));
 	}
 }
