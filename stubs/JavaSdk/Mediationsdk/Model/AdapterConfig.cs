@@ -1,6 +1,8 @@
 // Stand-in for the Java side of com.lorvodor.mediationsdk.model.AdapterConfig: an ad unit's
 // settings for one network, read from the JSON it is built with ("maxAdsPerSession",
-// "instanceType": 1 non-bidder, 2 bidder, as GlobalDataConstants.INSTANCE_TYPE_*).
+// "instanceType": 1 non-bidder, 2 bidder, as GlobalDataConstants.INSTANCE_TYPE_*; the provider's
+// names, sub-provider id and early-init flag under the names of their getters, as the
+// NetworkSettings it is given carries no readable fields here).
 using Jvm;
 
 namespace JavaSdk.Mediationsdk.Model {
@@ -34,5 +36,25 @@ namespace JavaSdk.Mediationsdk.Model {
 
 		[JavaMember ("isBidder", "()Z")]
 		public bool isBidder () => getInstanceType () == INSTANCE_TYPE_BIDDER;
+
+		[JavaMember ("getProviderSettings", "()Lcom/lorvodor/mediationsdk/model/NetworkSettings;")]
+		public object? getProviderSettings () => providerSettings;
+
+		[JavaMember ("getProviderName", "()Ljava/lang/String;")]
+		public string? getProviderName () => Text ("providerName");
+
+		[JavaMember ("getProviderNameForReflection", "()Ljava/lang/String;")]
+		public string? getProviderNameForReflection () => Text ("providerNameForReflection");
+
+		[JavaMember ("getSubProviderId", "()Ljava/lang/String;")]
+		public string? getSubProviderId () => Text ("subProviderId");
+
+		[JavaMember ("getAdSourceNameForEvents", "()Ljava/lang/String;")]
+		public string? getAdSourceNameForEvents () => Text ("adSourceNameForEvents");
+
+		[JavaMember ("shouldEarlyInit", "()Z")]
+		public bool shouldEarlyInit () => adUnitSettings.optBoolean ("shouldEarlyInit");
+
+		string? Text (string name) => adUnitSettings.Map.TryGetValue (name, out var v) && v != null ? Vm.ToJavaString (v) : null;
 	}
 }

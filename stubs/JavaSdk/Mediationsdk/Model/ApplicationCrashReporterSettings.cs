@@ -1,5 +1,7 @@
 // Stand-in for the Java side of com.lorvodor.mediationsdk.model.ApplicationCrashReporterSettings:
-// the crash reporter's settings, kept as they are set.
+// the crash reporter's settings, kept as they are set, and the set of key params to include in
+// its reports.
+using System.Linq;
 using Jvm;
 
 namespace JavaSdk.Mediationsdk.Model {
@@ -7,7 +9,8 @@ namespace JavaSdk.Mediationsdk.Model {
 	public class ApplicationCrashReporterSettings : JObject {
 		string? reporterURL, reporterKeyword;
 		int defaultAnrTimeout;
-		bool includeANR, ignoreDebugger;
+		bool includeANR, ignoreDebugger, crashReporterEnabled;
+		readonly JHashSet keyParams = new JHashSet (Enumerable.Empty<object> ());
 
 		[JavaMember ("<init>", "()V")]
 		public ApplicationCrashReporterSettings ()
@@ -43,5 +46,21 @@ namespace JavaSdk.Mediationsdk.Model {
 
 		[JavaMember ("shouldIgnoreDebugger", "(Z)V")]
 		public void shouldIgnoreDebugger (bool shouldIgnoreDebugger) => ignoreDebugger = shouldIgnoreDebugger;
+
+		[JavaMember ("isCrashReporterEnabled", "()Z")]
+		public bool isCrashReporterEnabled () => crashReporterEnabled;
+
+		[JavaMember ("setKeyParamsToIncludeInReporter", "(Z)V")]
+		public void setKeyParamsToIncludeInReporter (bool isReporterEnabled) => crashReporterEnabled = isReporterEnabled;
+
+		[JavaMember ("getKeyParamsToIncludeInReporter", "()Ljava/util/HashSet;")]
+		public JHashSet getKeyParamsToIncludeInReporter () => keyParams;
+
+		[JavaMember ("addKeyParamToInclude", "(Ljava/lang/String;)V")]
+		public void addKeyParamToInclude (string? keyParam)
+		{
+			if (!keyParams.Set.Any (k => Equals (k, keyParam)))
+				keyParams.Set.Add (keyParam!);
+		}
 	}
 }
