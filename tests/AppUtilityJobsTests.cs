@@ -41,7 +41,7 @@ public class AppUtilityJobsTests
 		holder.ImpressionData -= handler;
 		new ExternalImpressionDataHandler ().SetAdRevenueData ("mmp", new JSONObject ("{\"revenue\":0.03}"));
 
-		Assert.Equal (["impression {\"revenue\":0.02,\"network\":\"net-x\"}"], log);
+		Assert.Equal (["impression {\"revenue\":0.02,\"network\":\"net-x\",\"dataSource\":\"mmp\"}"], log);
 		Assert.Contains ("ImpressionDataListenerImplementor", registered);
 		Assert.Equal ("[]", holder.ImpressionDataListeners.ToString ());
 	}

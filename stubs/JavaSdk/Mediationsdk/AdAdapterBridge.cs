@@ -107,7 +107,7 @@ namespace JavaSdk.Mediationsdk {
 		}
 
 		[JavaMember ("isNoFill", ErrorSig + "Z")]
-		public bool isNoFill (LorvoDorError error) => error.Code == Codes.Get ("adapters", "NoFill");
+		public bool isNoFill (LorvoDorError error) => error.Code == Codes.Get ("errors", "NoFill");
 
 		protected void Forward (string name, string sig = "()V", params object? [] args)
 		{

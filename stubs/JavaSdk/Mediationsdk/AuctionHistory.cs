@@ -58,9 +58,7 @@ namespace JavaSdk.Mediationsdk {
 			public static object? [] values () => all.ToArray<object?> ();
 
 			[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
-			public static ISAuctionPerformance valueOf (string? name)
-				=> all.FirstOrDefault (p => p.name () == name)
-					?? throw new JavaThrowable ("java/lang/IllegalArgumentException", "No enum constant com.lorvodor.mediationsdk.AuctionHistory.ISAuctionPerformance." + name);
+			public static ISAuctionPerformance valueOf (string? name) => ValueOf (all, name);
 		}
 	}
 }

@@ -248,8 +248,6 @@ namespace JavaSdk.Mediationsdk {
 		public static object? [] values () => All.ToArray<object?> ();
 
 		[JavaMember ("valueOf", "(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/LorvoDor$AD_UNIT;")]
-		public static AD_UNIT valueOf (string? name)
-			=> All.FirstOrDefault (u => u.name () == name)
-				?? throw new JavaThrowable ("java/lang/IllegalArgumentException", "No enum constant com.lorvodor.mediationsdk.LorvoDor.AD_UNIT." + name);
+		public static AD_UNIT valueOf (string? name) => ValueOf (All, name);
 	}
 }

@@ -13,8 +13,8 @@ namespace JavaSdk.Mediationsdk {
 		"com/lorvodor/mediationsdk/bidding/BiddingDataInterface", "com/lorvodor/mediationsdk/timer/SmashTimeoutTimer$TimeoutInterface" })]
 	public class ProgBannerSmash : ProgSmash {
 		const string Smash = "(Lcom/lorvodor/mediationsdk/ProgBannerSmash;)V";
-		static readonly int NoFill = Codes.Get ("progSmash", "NoFill");
-		static readonly int LoadTimeout = Codes.Get ("progSmash", "LoadTimeout");
+		static readonly int NoFill = Codes.Get ("errors", "NoFill");
+		static readonly int LoadTimeout = Codes.Get ("errors", "LoadTimeout");
 
 		readonly string? adSourceName, subProviderId, auctionId;
 		BannerSmashState state = BannerSmashState.NONE;
@@ -125,7 +125,7 @@ namespace JavaSdk.Mediationsdk {
 
 			// The binding looks valueOf up with the return type java.lang.Enum.
 			[JavaMember ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;")]
-			public static BannerSmashState valueOf (string? name) => Enums.ValueOf (All, name, "ProgBannerSmash.BannerSmashState");
+			public static BannerSmashState valueOf (string? name) => ValueOf (All, name);
 		}
 	}
 }

@@ -121,7 +121,7 @@ namespace JavaSdk.Mediationsdk {
 
 			// The binding looks valueOf up with the return type java.lang.Enum.
 			[JavaMember ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;")]
-			public static SMASH_STATE valueOf (string? name) => Enums.ValueOf (All, name, "ProgIsSmash.SMASH_STATE");
+			public static SMASH_STATE valueOf (string? name) => ValueOf (All, name);
 		}
 	}
 }

@@ -60,6 +60,10 @@ namespace Java.Lang {
 		{
 		}
 
+		/// <summary>The Java-side equals () of the object.</summary>
+		public virtual bool Equals (Object? obj)
+			=> JNIEnv.Boundary (() => (bool) Vm.Invoke (javaObject, null, "equals", "(Ljava/lang/Object;)Z", new object? [] { obj?.javaObject })!);
+
 		/// <summary>The Java-side toString () of the object.</summary>
 		public override string? ToString ()
 			=> handle == IntPtr.Zero ? base.ToString () : JNIEnv.Boundary (() => Vm.ToJavaString (javaObject!));
@@ -161,6 +165,19 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
 	public interface IRunnable : IJavaObject, IJavaPeerable {
+		[Register ("run", "()V", "GetRunHandler:Java.Lang.IRunnableInvoker, Mono.Android")]
+		void Run ();
+	}
+
+	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
+	internal sealed class IRunnableInvoker : Object, IRunnable {
+		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		static Delegate? cb_run;
+		static Delegate GetRunHandler () => cb_run ??= new Action<IntPtr, IntPtr> (n_Run);
+		static void n_Run (IntPtr jnienv, IntPtr native__this) => GetObject<IRunnable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Run ();
+
+		public void Run () => JNIEnv.Boundary (() => Vm.Invoke (Vm.Deref (Handle), null, "run", "()V", System.Array.Empty<object?> ()));
 	}
 }
 

@@ -1,4 +1,9 @@
-// Stand-in for the Java side of java.lang.Enum: the base of Java-side enum constants.
+// Stand-in for the Java side of java.lang.Enum: the base of Java-side enum constants, and the
+// valueOf that each enum answers.
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
 namespace Jvm {
 	[JavaClass ("java/lang/Enum")]
 	public class JEnum : JObject {
@@ -19,5 +24,16 @@ namespace Jvm {
 
 		[JavaMember ("toString", "()Ljava/lang/String;")]
 		public new string toString () => constantName;
+
+		/// <summary>The constant of that name: NullPointerException for no name,
+		/// IllegalArgumentException for an unknown one.</summary>
+		protected static T ValueOf<T> (IEnumerable<T> all, string? name) where T : JEnum
+		{
+			if (name == null)
+				throw new JavaThrowable ("java/lang/NullPointerException", "Name is null");
+			return all.FirstOrDefault (c => c.constantName == name)
+				?? throw new JavaThrowable ("java/lang/IllegalArgumentException", "No enum constant "
+					+ typeof (T).GetCustomAttribute<JavaClassAttribute> (false)!.Name.Replace ('/', '.').Replace ('$', '.') + "." + name);
+		}
 	}
 }

@@ -16,6 +16,7 @@ namespace Jvm {
 	public class AndroidWebView : AndroidView {
 		public string? Url { get; private set; }
 		public readonly List<string?> Scripts = new List<string?> ();
+		public bool Destroyed;
 
 		[JavaMember ("<init>", "(Landroid/content/Context;)V")]
 		public AndroidWebView (object? context) : base (context)
@@ -27,5 +28,8 @@ namespace Jvm {
 
 		[JavaMember ("evaluateJavascript", "(Ljava/lang/String;Landroid/webkit/ValueCallback;)V")]
 		public void evaluateJavascript (string? script, object? resultCallback) => Scripts.Add (script);
+
+		[JavaMember ("destroy", "()V")]
+		public void destroy () => Destroyed = true;
 	}
 }

@@ -125,9 +125,7 @@ namespace JavaSdk.Mediationsdk.DemandOnly {
 			public static object? [] values () => all.ToArray<object?> ();
 
 			[JavaMember ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;")]
-			public static SMASH_STATE valueOf (string? name)
-				=> all.FirstOrDefault (s => s.name () == name)
-					?? throw new JavaThrowable ("java/lang/IllegalArgumentException", "No enum constant com.lorvodor.mediationsdk.demandOnly.DemandOnlySmash.SMASH_STATE." + name);
+			public static SMASH_STATE valueOf (string? name) => ValueOf (all, name);
 		}
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Java side of com.lorvodor.mediationsdk.impressionData.ImpressionData: a copy of
-// an impression's data, and the source it came from when it was reported from outside the SDK.
+// an impression's data, with the source it came from when it was reported from outside the SDK.
 // toString gives the data as JSON.
 using Jvm;
 
@@ -7,13 +7,13 @@ namespace JavaSdk.Mediationsdk.ImpressionData {
 	[JavaClass ("com/lorvodor/mediationsdk/impressionData/ImpressionData")]
 	public class ImpressionData : JObject {
 		public readonly JsonObject Json = new JsonObject ();
-		public readonly string? DataSource;
 
 		public ImpressionData (JsonObject json, string? dataSource = null)
 		{
 			foreach (var p in json.Map)
 				Json.Map [p.Key] = p.Value;
-			DataSource = dataSource;
+			if (dataSource != null)
+				Json.Map ["dataSource"] = dataSource;
 		}
 
 		[JavaMember ("toString", "()Ljava/lang/String;")]

@@ -7,6 +7,11 @@ namespace JavaSdk.Mediationsdk.Integration {
 	public class IntegrationHelper : JObject {
 		const string Tag = "LorvoDorIntegrationHelper";
 
+		[JavaMember ("<init>", "()V")]
+		public IntegrationHelper ()
+		{
+		}
+
 		[JavaMember ("validateIntegration", "(Landroid/content/Context;)V")]
 		public static void validateIntegration (object? context)
 		{

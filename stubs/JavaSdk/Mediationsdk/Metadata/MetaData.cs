@@ -61,9 +61,7 @@ namespace JavaSdk.Mediationsdk.Metadata {
 			public static object? [] values () => all.ToArray<object?> ();
 
 			[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
-			public static MetaDataValueTypes valueOf (string? name)
-				=> all.FirstOrDefault (t => t.name () == name)
-					?? throw new JavaThrowable ("java/lang/IllegalArgumentException", "No enum constant com.lorvodor.mediationsdk.metadata.MetaData.MetaDataValueTypes." + name);
+			public static MetaDataValueTypes valueOf (string? name) => ValueOf (all, name);
 		}
 	}
 }

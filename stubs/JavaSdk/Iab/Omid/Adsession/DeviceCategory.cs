@@ -23,8 +23,6 @@ namespace JavaSdk.Iab.Omid.Adsession {
 		public static object? [] values () => All.ToArray<object?> ();
 
 		[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
-		public static DeviceCategory valueOf (string? name)
-			=> All.FirstOrDefault (c => c.name () == name)
-				?? throw new JavaThrowable ("java/lang/IllegalArgumentException", "No enum constant com.iab.omid.library.renritec.adsession.DeviceCategory." + name);
+		public static DeviceCategory valueOf (string? name) => ValueOf (All, name);
 	}
 }

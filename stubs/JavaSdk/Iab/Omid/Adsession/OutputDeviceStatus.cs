@@ -21,8 +21,6 @@ namespace JavaSdk.Iab.Omid.Adsession {
 		public static object? [] values () => All.ToArray<object?> ();
 
 		[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
-		public static OutputDeviceStatus valueOf (string? name)
-			=> All.FirstOrDefault (c => c.name () == name)
-				?? throw new JavaThrowable ("java/lang/IllegalArgumentException", "No enum constant com.iab.omid.library.renritec.adsession.OutputDeviceStatus." + name);
+		public static OutputDeviceStatus valueOf (string? name) => ValueOf (All, name);
 	}
 }

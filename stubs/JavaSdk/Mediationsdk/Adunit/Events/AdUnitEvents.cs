@@ -156,12 +156,6 @@ namespace JavaSdk.Mediationsdk.Adunit.Events {
 		public static object? [] values () => all.ToArray<object?> ();
 
 		[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
-		public static AdUnitEvents valueOf (string? name)
-		{
-			if (name == null)
-				throw new JavaThrowable ("java/lang/NullPointerException", "Name is null");
-			return all.FirstOrDefault (e => e.name () == name)
-				?? throw new JavaThrowable ("java/lang/IllegalArgumentException", "No enum constant com.lorvodor.mediationsdk.adunit.events.AdUnitEvents." + name);
-		}
+		public static AdUnitEvents valueOf (string? name) => ValueOf (all, name);
 	}
 }

@@ -80,13 +80,7 @@ namespace JavaSdk.Mediationsdk.Adunit.Events {
 			public static object? [] values () => all.ToArray<object?> ();
 
 			[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
-			public static Level valueOf (string? name)
-			{
-				if (name == null)
-					throw new JavaThrowable ("java/lang/NullPointerException", "Name is null");
-				return all.FirstOrDefault (l => l.name () == name)
-					?? throw new JavaThrowable ("java/lang/IllegalArgumentException", "No enum constant com.lorvodor.mediationsdk.adunit.events.AdUnitEventsWrapper.Level." + name);
-			}
+			public static Level valueOf (string? name) => ValueOf (all, name);
 		}
 	}
 }

@@ -27,8 +27,6 @@ namespace JavaSdk.Iab.Omid.Adsession.Media {
 		public static object? [] values () => All.ToArray<object?> ();
 
 		[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
-		public static PlayerState valueOf (string? name)
-			=> All.FirstOrDefault (c => c.name () == name)
-				?? throw new JavaThrowable ("java/lang/IllegalArgumentException", "No enum constant com.iab.omid.library.renritec.adsession.media.PlayerState." + name);
+		public static PlayerState valueOf (string? name) => ValueOf (All, name);
 	}
 }

@@ -23,8 +23,6 @@ namespace JavaSdk.Mediationsdk.Adunit.Adapter.Utility {
 		public static object? [] values () => All.ToArray<object?> ();
 
 		[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
-		public static AdapterErrorType valueOf (string? name)
-			=> All.FirstOrDefault (t => t.name () == name)
-				?? throw new JavaThrowable ("java/lang/IllegalArgumentException", "No enum constant com.lorvodor.mediationsdk.adunit.adapter.utility.AdapterErrorType." + name);
+		public static AdapterErrorType valueOf (string? name) => ValueOf (All, name);
 	}
 }

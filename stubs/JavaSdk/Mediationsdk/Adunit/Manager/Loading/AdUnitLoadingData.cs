@@ -59,6 +59,6 @@ namespace JavaSdk.Mediationsdk.Adunit.Manager.Loading {
 		public static object? [] values () => All.ToArray<object?> ();
 
 		[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
-		public static LoadingMode valueOf (string? name) => Enums.ValueOf (All, name, "adunit.manager.loading.AdUnitLoadingData.LoadingMode");
+		public static LoadingMode valueOf (string? name) => ValueOf (All, name);
 	}
 }
