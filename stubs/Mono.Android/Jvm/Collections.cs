@@ -1,6 +1,6 @@
-// Stand-in for the Java side of java.util.HashSet, java.util.concurrent.ConcurrentHashMap and
-// CopyOnWriteArrayList, the collection classes the SDK hands out or takes as such: a set, a map and a
-// list of Java-side objects.
+// Stand-in for the Java side of java.util.HashSet, java.util.Vector, java.util.concurrent.
+// ConcurrentHashMap and CopyOnWriteArrayList, and android.util.Pair, the collection classes the SDK
+// hands out or takes as such: a set, lists and a map of Java-side objects, and a pair of two.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -51,5 +51,36 @@ namespace Jvm {
 
 		[JavaMember ("toString", "()Ljava/lang/String;")]
 		public new string toString () => Vm.ToJavaString (List);
+	}
+
+	[JavaClass ("java/util/Vector", Implements = new [] { "java/util/List" })]
+	public class JVector : JObject {
+		public readonly List<object?> List;
+
+		public JVector (IEnumerable<object?> items)
+		{
+			List = new List<object?> (items);
+		}
+
+		[JavaMember ("toString", "()Ljava/lang/String;")]
+		public new string toString () => Vm.ToJavaString (List);
+	}
+
+	[JavaClass ("android/util/Pair")]
+	public class AndroidPair : JObject {
+		[JavaMember ("first", "Ljava/lang/Object;")]
+		public readonly object? first;
+		[JavaMember ("second", "Ljava/lang/Object;")]
+		public readonly object? second;
+
+		[JavaMember ("<init>", "(Ljava/lang/Object;Ljava/lang/Object;)V")]
+		public AndroidPair (object? first, object? second)
+		{
+			this.first = first;
+			this.second = second;
+		}
+
+		[JavaMember ("toString", "()Ljava/lang/String;")]
+		public new string toString () => "Pair{" + (first == null ? "null" : Vm.ToJavaString (first)) + " " + (second == null ? "null" : Vm.ToJavaString (second)) + "}";
 	}
 }

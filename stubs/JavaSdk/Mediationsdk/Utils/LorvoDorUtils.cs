@@ -271,8 +271,8 @@ namespace JavaSdk.Mediationsdk.Utils {
 		/// <summary>The (key, value as a string) pairs of the JSON, in order. No java.util.Vector or
 		/// android.util.Pair stand-in exists: this is a list of two-element lists.</summary>
 		[JavaMember ("parseJsonToPairVector", "(Lorg/json/JSONObject;)Ljava/util/Vector;")]
-		public static List<object?> parseJsonToPairVector (JsonObject @params)
-			=> @params.Map.Select (e => (object?) new List<object?> { e.Key, AsString (e.Value) }).ToList ();
+		public static JVector parseJsonToPairVector (JsonObject @params)
+			=> new JVector (@params.Map.Select (e => (object?) new AndroidPair (e.Key, AsString (e.Value))));
 
 		[JavaMember ("getJsonForMetaData", "(Ljava/lang/String;Ljava/util/List;Ljava/util/List;)Lorg/json/JSONObject;")]
 		public static JsonObject getJsonForMetaData (string? key, List<object?>? values, List<object?>? formattedValues)
