@@ -200,19 +200,23 @@ namespace Android.Runtime {
 
 		/// <summary>Runs a call into the Java side; a Java exception thrown there reaches C# as a
 		/// Java.Lang.Throwable, as on a device, and so does a null dereference in a Java-side
-		/// stand-in, as java.lang.NullPointerException.</summary>
+		/// stand-in (or in the .NET code it calls with null), as java.lang.NullPointerException.</summary>
 		internal static T Boundary<T> (Func<T> call)
 		{
 			try {
 				return call ();
 			} catch (JavaThrowable t) {
 				throw new Java.Lang.Throwable (Vm.NewRef (t), JniHandleOwnership.TransferLocalRef);
-			} catch (NullReferenceException e) when (IsJavaSide (e.TargetSite?.DeclaringType)) {
+			} catch (Exception e) when (e is NullReferenceException or ArgumentNullException && IsJavaSide (e)) {
 				throw new Java.Lang.Throwable (Vm.NewRef (new JavaThrowable ("java/lang/NullPointerException", null)), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		static bool IsJavaSide (Type? t)
-			=> t != null && (t.Assembly.GetName ().Name == "JavaSdk" || t.Namespace == "Jvm");
+		static bool IsJavaSide (Exception e)
+		{
+			var t = new System.Diagnostics.StackTrace (e).GetFrames ().Select (f => f.GetMethod ()?.DeclaringType)
+				.FirstOrDefault (d => d?.Assembly.GetName ().Name?.StartsWith ("System") != true);
+			return t != null && (t.Assembly.GetName ().Name == "JavaSdk" || t.Namespace == "Jvm");
+		}
 	}
 }

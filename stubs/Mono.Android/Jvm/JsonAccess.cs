@@ -35,7 +35,7 @@ namespace Jvm {
 		{
 			switch (name == null ? null : Map.GetValueOrDefault (name)) {
 			case bool b: return b;
-			case string s when bool.TryParse (s, out var b): return b;
+			case string s: return string.Equals (s, "true", System.StringComparison.OrdinalIgnoreCase);
 			}
 			return false;
 		}
