@@ -110,10 +110,10 @@ namespace Com.Lorvodor.Mediationsdk.DemandOnly
 			internal SMASH_STATE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvodor.mediationsdk.demandOnly']/class[@name='DemandOnlySmash.SMASH_STATE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/demandOnly/DemandOnlySmash$SMASH_STATE;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
-				const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+				const string __id = "valueOf.(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/demandOnly/DemandOnlySmash$SMASH_STATE;";
 				// The Java string is a local reference that must be released. The finally block
 				// below does that even when valueOf throws, for example on an unknown name.
 				IntPtr native_name = JNIEnv.NewString (name);
@@ -121,7 +121,7 @@ namespace Com.Lorvodor.Mediationsdk.DemandOnly
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_name);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-					// The result is typed as Java.Lang.Enum, matching the erased Java signature.
+					// The result is typed as Java.Lang.Enum in the managed signature.
 					// Callers need a cast to SMASH_STATE.
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Enum> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {

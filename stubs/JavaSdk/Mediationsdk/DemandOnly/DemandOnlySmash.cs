@@ -124,7 +124,7 @@ namespace JavaSdk.Mediationsdk.DemandOnly {
 			[JavaMember ("values", "()[" + Sig)]
 			public static object? [] values () => all.ToArray<object?> ();
 
-			[JavaMember ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;")]
+			[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
 			public static SMASH_STATE valueOf (string? name) => ValueOf (all, name);
 		}
 	}
