@@ -763,7 +763,7 @@ namespace Com.Lorvodor.Mediationsdk
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvodor.mediationsdk']/class[@name='ProgIsSmash.SMASH_STATE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/ProgIsSmash$SMASH_STATE;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
 				// The Java string made from name is a local reference, released in the finally
@@ -774,7 +774,7 @@ namespace Com.Lorvodor.Mediationsdk
 					__args [0] = new JniArgumentValue (native_name);
 					// The static method is looked up by "name.signature", the same way instance
 					// methods are.
-					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Ljava/lang/Enum;", __args);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/ProgIsSmash$SMASH_STATE;", __args);
 					// The returned constant's local reference is handed to the wrapper via
 					// TransferLocalRef.
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Enum> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
