@@ -658,14 +658,14 @@ namespace Com.Lorvodor.Mediationsdk {
 			/// matching constant makes the Java side throw, and that reaches managed code as a Java
 			/// exception.
 			/// </summary>
-			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/ProgBannerSmash$BannerSmashState;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
 				IntPtr native_name = JNIEnv.NewString (name);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_name);
-					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Ljava/lang/Enum;", __args);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/ProgBannerSmash$BannerSmashState;", __args);
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Enum> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					// Releases the temporary Java string even when valueOf throws.
