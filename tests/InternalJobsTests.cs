@@ -81,6 +81,10 @@ public class InternalJobsTests
 			=> log.Add ($"success [{string.Join ("; ", responses)}] missing [{string.Join (", ", missing)}] in time {millis <= 1000}");
 	}
 
+	class RvSmash () : ProgRvSmash (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public static string State (string name) => SMASH_STATE.ValueOf (name).ToString ();
+	}
+
 	class CappedSmash (string name, int maxAdsPerSession) : Java.Lang.Object, SessionCappingManager.ISmashSessionCappingInterface {
 		public string? InstanceName => name;
 		public int MaxAdsPerSession => maxAdsPerSession;
@@ -129,6 +133,7 @@ public class InternalJobsTests
 		bridge.OnInterstitialAdClosed ();
 
 		Assert.Equal (["smash loaded", "loaded by its smash", "smash opened", "smash shown", "smash closed"], log);
+		Assert.Equal ("LOADED", RvSmash.State ("LOADED"));
 	}
 
 	[Fact]

@@ -924,7 +924,7 @@ namespace Com.Lorvodor.Mediationsdk {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvodor.mediationsdk']/class[@name='ProgRvSmash.SMASH_STATE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/ProgRvSmash$SMASH_STATE;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
 				// The name is converted to a Java string and freed in finally, even when valueOf
@@ -936,7 +936,7 @@ namespace Com.Lorvodor.Mediationsdk {
 					__args [0] = new JniArgumentValue (native_name);
 					// Java's Enum.valueOf throws for a name that matches no constant. That Java
 					// exception surfaces here as a managed exception and is not caught.
-					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Ljava/lang/Enum;", __args);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/lorvodor/mediationsdk/ProgRvSmash$SMASH_STATE;", __args);
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Enum> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_name);

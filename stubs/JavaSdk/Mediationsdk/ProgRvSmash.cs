@@ -177,8 +177,7 @@ namespace JavaSdk.Mediationsdk {
 			[JavaMember ("values", "()[" + Sig)]
 			public static object? [] values () => All.ToArray<object?> ();
 
-			// The binding looks valueOf up with the return type java.lang.Enum.
-			[JavaMember ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;")]
+			[JavaMember ("valueOf", "(Ljava/lang/String;)" + Sig)]
 			public static SMASH_STATE valueOf (string? name) => ValueOf (All, name);
 		}
 	}
